@@ -1,0 +1,13 @@
+namespace Teldalin.Web.Model
+{
+    public enum AdminSections
+    {
+        Agents,
+        Searches,
+        Users,
+        Mapping,
+        Portals,
+        TwitterAccounts,
+        Properties
+    }
+}

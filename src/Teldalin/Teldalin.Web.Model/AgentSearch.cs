@@ -1,0 +1,12 @@
+using System;
+
+namespace Teldalin.Web.Model
+{
+    [Serializable]
+    public enum AgentSearchType
+    {
+        CustomAreas,
+        GeoLocations,        
+        FixedRegions = 3
+    }
+}

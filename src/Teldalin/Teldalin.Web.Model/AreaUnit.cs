@@ -1,0 +1,11 @@
+namespace Teldalin.Web.Model
+{
+    public enum AreaUnit
+    {
+        Unknown,
+        SquareFoot,
+        SquareMetres,
+        Acres,
+        Hectares
+    }
+}

@@ -1,0 +1,9 @@
+namespace Teldalin.Web.Model
+{
+    public enum CommercialTransaction : byte
+    {
+        No,
+        Sale,
+        Rental
+    }
+}

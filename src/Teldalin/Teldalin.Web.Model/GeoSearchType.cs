@@ -1,0 +1,13 @@
+namespace Teldalin.Web.Model
+{
+    public enum GeoSearchType
+    {
+        None = 0,
+        Outcode,
+        Sector,
+        Locations,
+        UKCounty,
+        Bookmark,
+        LocationBased
+    }
+}

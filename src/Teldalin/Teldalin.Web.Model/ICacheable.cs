@@ -1,0 +1,7 @@
+namespace Teldalin.Web.Model
+{
+    public interface ICacheable
+    {
+        string CacheKey { get; }
+    }
+}

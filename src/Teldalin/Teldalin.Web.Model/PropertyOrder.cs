@@ -1,0 +1,10 @@
+namespace Teldalin.Web.Model
+{
+    public enum PropertyOrder
+    {
+        AscendingPrice,
+        DescendingPrice,
+        DescendingDate,
+        DescendingLatest
+    }
+}

@@ -1,0 +1,11 @@
+namespace Teldalin.Web.Model
+{
+    public enum RentalFrequency
+    {
+        Weekly,
+        Monthly,
+        Quarterly,
+        Annual,
+        PerPersonPerWeek = 5
+    }
+}

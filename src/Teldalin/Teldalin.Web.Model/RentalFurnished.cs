@@ -1,0 +1,11 @@
+namespace Teldalin.Web.Model
+{
+    public enum RentalFurnished
+    {
+        Furnished,
+        PartFurnished,
+        UnFurnished,
+        NotSpecified,
+        FurnishedUnFurnished
+    }
+}

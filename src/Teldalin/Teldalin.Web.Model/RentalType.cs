@@ -1,0 +1,11 @@
+namespace Teldalin.Web.Model
+{
+    public enum RentalType
+    {
+        NotSpecified,
+        LongTerm,
+        ShortTerm,
+        Student,
+        Commercial
+    }
+}

@@ -1,0 +1,12 @@
+namespace Teldalin.Web.Model
+{
+    public enum SearchState
+    {
+        Bookmark,
+        NewSearch,
+        Results,
+        NoPlaceMatch,
+        MultiplePlaceMatch,
+        CriteriaNotFound
+    }
+}

@@ -1,0 +1,8 @@
+namespace Teldalin.Web.Model
+{
+    public enum ShowProperties
+    {
+        ForSaleOnly,
+        ForSaleIncSold
+    }
+}

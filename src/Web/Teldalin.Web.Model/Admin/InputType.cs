@@ -1,0 +1,8 @@
+namespace Teldalin.Web.Model.Admin
+{
+    public enum InputType
+    {
+        Combo,
+        Checkbox
+    }
+}

@@ -1,0 +1,15 @@
+namespace Teldalin.Web.Model.Input
+{
+    public enum ProfileSearchAction
+    {
+        Unknown,
+        View,
+        Save,
+        Logout,
+        Subscribe,
+        UnSubscribe,
+        Delete,
+        EmailAlertView,
+        SetDefault
+    }
+}

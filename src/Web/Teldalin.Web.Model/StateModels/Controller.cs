@@ -1,0 +1,10 @@
+namespace Teldalin.Web.Model.StateModels
+{
+    public enum Controller
+    {
+        None,
+        SearchController,
+        ProfileController,
+        DirectoryController
+    }
+}
