@@ -145,7 +145,7 @@ namespace Teldalin.Web.Model
             {
                 switch (shortlistSortOrder)
                 {
-                    case ShortlistSortOrder.NotSorted:
+                    case ShortlistSortOrder.OrderAdded:
                         sortedShortList = this.orderAdded;
                         break;
                     default:

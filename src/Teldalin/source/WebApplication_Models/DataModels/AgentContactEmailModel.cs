@@ -8,7 +8,7 @@ namespace Teldalin.Web.Model.DataModels
 	public class AgentContactEmailModel : MailMessage
 	{
 		public DateTime SentTime;
-		public AgentContactEmailType AgentContactEmail = null;
+		public AgentContactEmailType? AgentContactEmail = null;
 		public Hashtable PropertyAddresses = new Hashtable();
 	}
 }
