@@ -94,7 +94,7 @@ namespace Teldalin.Web.Model
             IDs = new KeyModel();
         }
 
-        public ClientModel(string name, string town, string county, string email, string homepage, string phone, string whisperno)
+        public ClientModel(string name, string town, string county, string email, string homepage, string phone, string whisperno) : this()
         {
             this._address = new AddressInfo(string.Empty, string.Empty, string.Empty, string.Empty, town, county, string.Empty, string.Empty, phone, string.Empty, email, string.Empty, string.Empty, whisperno, string.Empty, string.Empty);
             this._agentname = name;
