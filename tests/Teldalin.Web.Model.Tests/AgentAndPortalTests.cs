@@ -120,5 +120,11 @@ namespace Teldalin.Web.Model.Tests
             var dbType = new DBTypeModel(2, "Lettings", 1, PropertySalesCategory.ResidentialLettings, "GBP", true) { Country = "England" };
             Assert.Equal("DBTypeModel: Lettings, dbtype: 2, country: England, currency: GBP", dbType.ToString());
         }
+
+        [Fact]
+        public void AgentPermissionsAreSeparateFlags()
+        {
+            Assert.False((PermissionsAgents.uploadedit | PermissionsAgents.smsadmin).HasFlag(PermissionsAgents.deleteimages));
+        }
     }
 }

@@ -1,20 +1,12 @@
 using System;
+using System.Collections.Generic;
 using Teldalin.Web.Model.DataModels;
 using Xunit;
 
 namespace Teldalin.Web.Model.Tests
 {
-    // The data layer hands out proxy subclasses of these models; Equals matches only those.
     public class FileAndQueueTests
     {
-        private class InternalFileProxy : InternalFileModel { }
-
-        private class WorkQueueProxy : WorkQueueModel { public WorkQueueProxy(int id) : base(id) { } }
-
-        private class PPSExternalFileProxy : PPSExternalFileModel { public PPSExternalFileProxy(int id) : base(id) { } }
-
-        private class CloudStorageProviderProxy : CloudStorageProviderModel { public CloudStorageProviderProxy(int id) : base(id) { } }
-
         private static readonly DateTime Day = new DateTime(2026, 12, 10);
 
         [Fact]
@@ -37,43 +29,48 @@ namespace Teldalin.Web.Model.Tests
         }
 
         [Fact]
-        public void InternalFileEqualsAProxyWithTheSameFile()
+        public void InternalFileEqualsTheSameFileAndHashesAlike()
         {
-            var file = new InternalFileModel { PropId = 12, Caption = "Front", Url = "http://img.example/1.JPG", Index = 2 };
+            var file = new InternalFileModel { ID = 1, PropId = 12, Caption = "Front", Url = "http://img.example/1.JPG", Index = 2 };
+            var same = new InternalFileModel { ID = 9, PropId = 12, Caption = "Front", Url = "http://img.example/1.jpg", Index = 2 };
 
-            Assert.True(file.Equals(new InternalFileProxy { PropId = 12, Caption = "Front", Url = "http://img.example/1.jpg", Index = 2 }));
-            Assert.False(file.Equals(new InternalFileProxy { PropId = 12, Caption = "Back", Url = "http://img.example/1.jpg", Index = 2 }));
-            Assert.False(file.Equals(new InternalFileModel(file)));
+            Assert.True(file.Equals(file));
+            Assert.True(file.Equals(same));
+            Assert.Contains(same, new HashSet<InternalFileModel> { file });
+            Assert.False(file.Equals(new InternalFileModel { PropId = 12, Caption = "Back", Url = "http://img.example/1.jpg", Index = 2 }));
         }
 
         [Fact]
-        public void WorkQueueEqualsAProxyWithTheSameRow()
+        public void WorkQueueEqualsTheSameRowAndHashesAlike()
         {
             var row = new WorkQueueModel(5) { BucketName = "images", Retries = 1, Created = Day };
 
-            Assert.True(row.Equals(new WorkQueueProxy(5) { BucketName = "images", Retries = 1, Created = Day }));
-            Assert.False(row.Equals(new WorkQueueProxy(5) { BucketName = "images", Retries = 2, Created = Day }));
-            Assert.False(row.Equals(new WorkQueueModel(5) { BucketName = "images", Retries = 1, Created = Day }));
+            Assert.True(row.Equals(row));
+            Assert.True(row.Equals(new WorkQueueModel(5) { BucketName = "images", Retries = 1, Created = Day }));
+            Assert.Contains(new WorkQueueModel(5) { BucketName = "images", Retries = 1, Created = Day }, new HashSet<WorkQueueModel> { row });
+            Assert.False(row.Equals(new WorkQueueModel(5) { BucketName = "images", Retries = 2, Created = Day }));
         }
 
         [Fact]
-        public void PPSExternalFileEqualsAProxyWithTheSameFile()
+        public void PPSExternalFileEqualsTheSameFileAndHashesAlike()
         {
             var file = new PPSExternalFileModel(3) { FileNamePath = "/feeds/a.xml", Token = "t", Created = Day };
 
-            Assert.True(file.Equals(new PPSExternalFileProxy(8) { FileNamePath = "/feeds/a.xml", Token = "t", Created = Day }));
-            Assert.False(file.Equals(new PPSExternalFileProxy(3) { FileNamePath = "/feeds/b.xml", Token = "t", Created = Day }));
-            Assert.False(file.Equals(new PPSExternalFileModel(3) { FileNamePath = "/feeds/a.xml", Token = "t", Created = Day }));
+            Assert.True(file.Equals(file));
+            Assert.True(file.Equals(new PPSExternalFileModel(8) { FileNamePath = "/feeds/a.xml", Token = "t", Created = Day }));
+            Assert.Contains(new PPSExternalFileModel(8) { FileNamePath = "/feeds/a.xml", Token = "t", Created = Day }, new HashSet<PPSExternalFileModel> { file });
+            Assert.False(file.Equals(new PPSExternalFileModel(3) { FileNamePath = "/feeds/b.xml", Token = "t", Created = Day }));
         }
 
         [Fact]
-        public void CloudStorageProviderEqualsAProxyWithTheSameProvider()
+        public void CloudStorageProviderEqualsTheSameProviderAndHashesAlike()
         {
             var provider = new CloudStorageProviderModel(2) { ProviderName = "s3", LastUpdated = Day };
 
-            Assert.True(provider.Equals(new CloudStorageProviderProxy(2) { ProviderName = "s3", LastUpdated = Day }));
-            Assert.False(provider.Equals(new CloudStorageProviderProxy(2) { ProviderName = "s3", LastUpdated = Day, OutOfService = true }));
-            Assert.False(provider.Equals(new CloudStorageProviderModel(2) { ProviderName = "s3", LastUpdated = Day }));
+            Assert.True(provider.Equals(provider));
+            Assert.True(provider.Equals(new CloudStorageProviderModel(2) { ProviderName = "s3", LastUpdated = Day }));
+            Assert.Contains(new CloudStorageProviderModel(2) { ProviderName = "s3", LastUpdated = Day }, new HashSet<CloudStorageProviderModel> { provider });
+            Assert.False(provider.Equals(new CloudStorageProviderModel(2) { ProviderName = "s3", LastUpdated = Day, OutOfService = true }));
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Teldalin.Web.Model;
 using Teldalin.Web.Model.StateModels;
 using Xunit;
@@ -7,6 +8,12 @@ namespace Teldalin.Web.Model.Tests
 {
     public class SearchStateTests
     {
+        private class SavedSearches : Cloneable
+        {
+            public List<SearchCriteriaModel> Searches = new List<SearchCriteriaModel>();
+            public Dictionary<string, SearchCriteriaModel> Named = new Dictionary<string, SearchCriteriaModel>();
+        }
+
         private static PageStateModel PageWithSearch(string term, bool match, int found)
         {
             var page = new PageStateModel();
@@ -77,6 +84,29 @@ namespace Teldalin.Web.Model.Tests
             Assert.Equal("retire", clone.SearchGroupKey);
             Assert.Equal(12, clone.CurrentSearch.PropertyCount);
             Assert.Equal("Leeds", page.CurrentSearch.PropertySearch.SearchTerm);
+            clone.PropsToDelete.Add(5);
+            Assert.Empty(page.PropsToDelete);
+        }
+
+        [Fact]
+        public void CloneableClonesTheItemsOfItsListsAndDictionariesIntoItsOwn()
+        {
+            var saved = new SavedSearches();
+            var leeds = new SearchCriteriaModel { MinPrice = 100000 };
+            saved.Searches.Add(leeds);
+            saved.Searches.Add(null);
+            saved.Named["leeds"] = leeds;
+            saved.Named["none"] = null;
+
+            var clone = (SavedSearches)saved.Clone();
+
+            Assert.Same(leeds, saved.Searches[0]);
+            Assert.Same(leeds, saved.Named["leeds"]);
+            Assert.NotSame(leeds, clone.Searches[0]);
+            Assert.NotSame(leeds, clone.Named["leeds"]);
+            Assert.True(leeds == clone.Named["leeds"]);
+            Assert.Null(clone.Searches[1]);
+            Assert.Null(clone.Named["none"]);
         }
 
         [Fact]
@@ -85,6 +115,12 @@ namespace Teldalin.Web.Model.Tests
             var left = new SearchCriteriaModel { MinPrice = 100000, MinBedrooms = 2 };
             var right = new SearchCriteriaModel { MinPrice = 100000, MinBedrooms = 2 };
             Assert.True(left == right);
+            Assert.Contains(right, new HashSet<SearchCriteriaModel> { left });
+            Assert.Contains(right.PropertySearch, new HashSet<GeoSearchModel> { left.PropertySearch });
+            SearchCriteriaModel noSearch = null;
+            GeoSearchModel noGeoSearch = null;
+            Assert.True(noSearch == null && noGeoSearch == null);
+            Assert.True(noSearch != left && noGeoSearch != left.PropertySearch);
 
             right.PropertySearch.SearchTerm = "Leeds";
             Assert.True(left != right);
@@ -126,6 +162,7 @@ namespace Teldalin.Web.Model.Tests
 
             var clone = (MapMarkerOptions)options.Clone();
             Assert.True(clone.Equals((object)options));
+            Assert.True(clone.Equals(options));
             clone[MapMarkerType.Hospital] = true;
             Assert.False(options[MapMarkerType.Hospital]);
             Assert.False(clone.Equals((object)options));

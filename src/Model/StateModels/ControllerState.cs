@@ -77,7 +77,7 @@ namespace Teldalin.Web.Model.StateModels
         {
             if (ReferenceEquals(null, obj)) return false;
             if (ReferenceEquals(this, obj)) return true;
-            return Equals(obj.markerVisible, markerVisible);
+            return Equals((object)obj);
         }
 
         public override int GetHashCode()
@@ -87,7 +87,13 @@ namespace Teldalin.Web.Model.StateModels
                 return 0;
             }
 
-            return markerVisible.GetHashCode();
+            int hash = 0;
+            foreach (MapMarkerType markerType in Enum.GetValues(typeof(MapMarkerType)))
+            {
+                hash = hash * 2 + (markerVisible[markerType] ? 1 : 0);
+            }
+
+            return hash;
         }
     }
 

@@ -65,10 +65,16 @@ namespace Teldalin.Web.Model
                     if (isCollection != null)
                     {
                         var list = (IList) cloneFields[x].GetValue(clone);
+                        //a list that was copied by reference gets its own copy for the clone
+                        if (list == enumerable)
+                        {
+                            list = (IList) Activator.CreateInstance(list.GetType(), enumerable);
+                            cloneFields[x].SetValue(clone, list);
+                        }
                         foreach (var obj in enumerable)
                         {
                             //check each list item for clone, clone if needs be
-                            t = obj.GetType().GetInterface("ICloneable", true);
+                            t = obj == null ? null : obj.GetType().GetInterface("ICloneable", true);
                             if (t != null)
                             {
                                 var colObj = (ICloneable) obj;
@@ -80,11 +86,17 @@ namespace Teldalin.Web.Model
                     else if (isDictionary != null)
                     {
                         var list = (IDictionary) cloneFields[x].GetValue(clone);
+                        //a dictionary that was copied by reference gets its own copy for the clone
+                        if (list == enumerable)
+                        {
+                            list = (IDictionary) Activator.CreateInstance(list.GetType(), enumerable);
+                            cloneFields[x].SetValue(clone, list);
+                        }
                         i = 0;
-                        foreach (DictionaryEntry dEntry in enumerable)
+                        foreach (DictionaryEntry dEntry in (IDictionary) enumerable)
                         {
                             //check the entry value for clone interface
-                            t = dEntry.Value.GetType().GetInterface("ICloneable", true);
+                            t = dEntry.Value == null ? null : dEntry.Value.GetType().GetInterface("ICloneable", true);
                             if (t != null)
                             {
                                 var dicObj = (ICloneable) dEntry.Value;

@@ -9,6 +9,6 @@ namespace Teldalin.Web.Model
         delete = 2,
         multibranch = 4,
         smsadmin = 8,
-        deleteimages = 9
+        deleteimages = 16
     }
 }

@@ -110,7 +110,7 @@ namespace Teldalin.Web.Model.DataModels
         /// <returns>A Boolean of true/false when comparison is true/false.</returns>
         public override bool Equals(object obj)
         {
-            if (obj == null || GetType() != obj.GetType().BaseType)
+            if (obj == null || GetType() != obj.GetType())
             {
                 return false;
             }
@@ -131,7 +131,7 @@ namespace Teldalin.Web.Model.DataModels
         /// </returns>
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode() + ID;
+            int hash = (FileNamePath == null ? 0 : FileNamePath.GetHashCode()) + TimesUpdated;
             return hash;
         }
     }

@@ -101,7 +101,7 @@ namespace Teldalin.Web.Model
         }
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
+            int result = 0;
 
             result += AliasID;
             if (SearchTerm != null) result += SearchTerm.GetHashCode();
@@ -127,12 +127,12 @@ namespace Teldalin.Web.Model
 
         public static bool operator ==(GeoSearchModel leftModel, GeoSearchModel rightModel)
         {
-            return leftModel.Equals(rightModel);
+            return Equals(leftModel, rightModel);
         }
 
         public static bool operator !=(GeoSearchModel leftModel, GeoSearchModel rightModel)
         {
-            return !leftModel.Equals(rightModel);
+            return !Equals(leftModel, rightModel);
         }
     }
 
@@ -382,7 +382,7 @@ namespace Teldalin.Web.Model
                 this.UserDefinedField == other.UserDefinedField &&
                 this.UserDefinedField2 == other.UserDefinedField2 &&
                 this.PropertyCount == other.PropertyCount &&
-                this.Types == other.Types &&
+                StructuralComparisons.StructuralEqualityComparer.Equals(this.Types, other.Types) &&
                 this.AgentSearch.Equals(other.AgentSearch) &&
                 this.PropertySearch.Equals(other.PropertySearch))
             {
@@ -394,7 +394,7 @@ namespace Teldalin.Web.Model
 
         public override int GetHashCode()
         {
-            int result = base.GetHashCode();
+            int result = 0;
 
             result += MinPrice + MaxPrice;
             if (PropertySearch.SearchTerm != null) result += PropertySearch.SearchTerm.GetHashCode();
@@ -415,12 +415,12 @@ namespace Teldalin.Web.Model
 
         public static bool operator ==(SearchCriteriaModel leftModel, SearchCriteriaModel rightModel)
         {
-            return leftModel.Equals(rightModel);
+            return Equals(leftModel, rightModel);
         }
 
         public static bool operator !=(SearchCriteriaModel leftModel, SearchCriteriaModel rightModel)
         {
-            return !leftModel.Equals(rightModel);
+            return !Equals(leftModel, rightModel);
         }
     }
 }

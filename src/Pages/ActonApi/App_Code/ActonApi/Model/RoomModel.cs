@@ -87,7 +87,7 @@ namespace Teldalin.Web.Model
 
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode() + ID;
+            int hash = PropID + (Name == null ? 0 : Name.GetHashCode());
             return hash;
         }
         #endregion

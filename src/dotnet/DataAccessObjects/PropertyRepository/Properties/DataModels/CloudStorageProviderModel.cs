@@ -72,7 +72,7 @@ namespace Teldalin.Web.Model.DataModels
         /// <returns>A Boolean of true/false when comparison is true/false.</returns>
         public override bool Equals(object obj)
         {
-            if (obj == null || GetType() != obj.GetType().BaseType)
+            if (obj == null || GetType() != obj.GetType())
             {
                 return false;
             }
@@ -91,7 +91,7 @@ namespace Teldalin.Web.Model.DataModels
         /// </returns>
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode() + ID;
+            int hash = ID;
             return hash;
         }
     }

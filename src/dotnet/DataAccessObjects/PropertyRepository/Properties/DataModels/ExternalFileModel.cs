@@ -161,6 +161,13 @@ namespace Teldalin.Web.Model.DataModels
 
             Height = intModel.Height;
             Width = intModel.Width;
+            OriginalFileName = intModel.OriginalFileName;
+            Bytes = intModel.Bytes;
+            OriginalFileSha1 = intModel.OriginalFileSha1;
+            OriginalUrl = intModel.OriginalUrl;
+            StorageUrl = intModel.StorageUrl;
+            fileHasChanged = intModel.fileHasChanged;
+            Deleted = intModel.Deleted;
         }
 
 
@@ -171,7 +178,7 @@ namespace Teldalin.Web.Model.DataModels
         /// <returns>A Boolean of true/false when comparison is true/false </returns>
         public override bool Equals(object obj)
         {
-            if (obj == null || GetType() != obj.GetType().BaseType) { return false; }
+            if (obj == null || GetType() != obj.GetType()) { return false; }
             var compare = (InternalFileModel)obj;
 
             if (!String.Equals(Url, compare.Url, StringComparison.InvariantCultureIgnoreCase))
@@ -207,7 +214,7 @@ namespace Teldalin.Web.Model.DataModels
         /// </returns>
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode() + ID;
+            int hash = PropId + Index;
             return hash;
         }
 

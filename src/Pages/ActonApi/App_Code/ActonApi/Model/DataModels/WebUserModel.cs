@@ -82,6 +82,8 @@ namespace Teldalin.Web.Model
             Address = (AddressInfo)wu.Address.Clone();
             History = new WebUserHistoryModel();
             UserGuid = wu.UserGuid;
+            Notes = wu.Notes;
+            EveningTelephone = wu.EveningTelephone;
             Member = wu.Member;
             Subscribed = wu.Subscribed;
             OptInForSpam = wu.OptInForSpam;

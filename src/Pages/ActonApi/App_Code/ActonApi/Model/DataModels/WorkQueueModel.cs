@@ -41,7 +41,7 @@ namespace Teldalin.Web.Model.DataModels
         public override bool Equals(object obj)
         {
             // If parameter is null return false.
-            if (obj == null || GetType() != obj.GetType().BaseType)
+            if (obj == null || GetType() != obj.GetType())
                 return false;
             WorkQueueModel wq = (WorkQueueModel)obj;
             // Return true if the fields match:
@@ -58,7 +58,7 @@ namespace Teldalin.Web.Model.DataModels
 
         public override int GetHashCode()
         {
-            int hash = base.GetHashCode() + ID;
+            int hash = ID;
             return hash;
         }
     }
