@@ -62,15 +62,14 @@ namespace Teldalin.Web.Model
                     //check if the list is a dictionary
                     var isDictionary = cloneFields[x].FieldType.GetInterface("IDictionary", true);
                     var i = 0;
+                    //a list or dictionary that was copied by reference gets its own copy for the clone
+                    if ((isCollection != null || isDictionary != null) && cloneFields[x].GetValue(clone) == enumerable)
+                    {
+                        cloneFields[x].SetValue(clone, Activator.CreateInstance(enumerable.GetType(), enumerable));
+                    }
                     if (isCollection != null)
                     {
                         var list = (IList) cloneFields[x].GetValue(clone);
-                        //a list that was copied by reference gets its own copy for the clone
-                        if (list == enumerable)
-                        {
-                            list = (IList) Activator.CreateInstance(list.GetType(), enumerable);
-                            cloneFields[x].SetValue(clone, list);
-                        }
                         foreach (var obj in enumerable)
                         {
                             //check each list item for clone, clone if needs be
@@ -86,12 +85,6 @@ namespace Teldalin.Web.Model
                     else if (isDictionary != null)
                     {
                         var list = (IDictionary) cloneFields[x].GetValue(clone);
-                        //a dictionary that was copied by reference gets its own copy for the clone
-                        if (list == enumerable)
-                        {
-                            list = (IDictionary) Activator.CreateInstance(list.GetType(), enumerable);
-                            cloneFields[x].SetValue(clone, list);
-                        }
                         i = 0;
                         foreach (DictionaryEntry dEntry in (IDictionary) enumerable)
                         {
