@@ -87,7 +87,7 @@ namespace Teldalin.Web.Model
         /// <returns></returns>
         public object Clone()
         {
-            return (ShortlistItemModel)this.MemberwiseClone();
+            return this.MemberwiseClone();
         }
     }
     #endregion

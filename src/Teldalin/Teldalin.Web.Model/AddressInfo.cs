@@ -229,8 +229,7 @@ namespace Teldalin.Web.Model
         /// <returns>A new address info instance consisting of it's current values</returns>
         public object Clone()
         {
-            var newAddress = (AddressInfo) MemberwiseClone();            
-            return newAddress;
+            return MemberwiseClone();
         }
     }
 }

@@ -149,8 +149,7 @@ namespace Teldalin.Web.Model
 
         public object Clone()
         {
-            KeyModel retVal = (KeyModel)MemberwiseClone();
-            return retVal;
+            return MemberwiseClone();
         }
 
 
@@ -256,7 +255,7 @@ namespace Teldalin.Web.Model
         /// </summary>
         public byte CurrentDBType
         {
-            get { return (byte)this.dbtype; }
+            get { return this.dbtype; }
             set { this.dbtype = value; this.CurrentSearch.DBType = value; }
         }
 

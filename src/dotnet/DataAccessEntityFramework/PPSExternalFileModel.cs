@@ -131,8 +131,7 @@ namespace Teldalin.Web.Model.DataModels
         /// </returns>
         public override int GetHashCode()
         {
-            int hash = (FileNamePath == null ? 0 : FileNamePath.GetHashCode()) + TimesUpdated;
-            return hash;
+            return (FileNamePath == null ? 0 : FileNamePath.GetHashCode()) + TimesUpdated;
         }
     }
 }

@@ -68,9 +68,7 @@ namespace Teldalin.Web.Model
 
 		public virtual SearchGroupOptionsModel Clone()
 		{
-			SearchGroupOptionsModel s = this.MemberwiseClone() as SearchGroupOptionsModel;
-			
-			return s;
+			return (SearchGroupOptionsModel)this.MemberwiseClone();
 		}
 
 		#endregion

@@ -68,31 +68,31 @@ namespace Teldalin.Web.Model
         public DateTime? LeaseEnd
         {
             get { return this.leaseEnd; }
-            set { this.leaseEnd = value ?? null; }
+            set { this.leaseEnd = value; }
         }
         DateTime? instructed;
         public DateTime? Instructed
         {
             get { return this.instructed; }
-            set { this.instructed = value ?? null; }
+            set { this.instructed = value; }
         }
         int? soldPrice;
         public int? SoldPrice
         {
             get { return this.soldPrice; }
-            set { this.soldPrice = value ?? null; }
+            set { this.soldPrice = value; }
         }
         bool? garden;
         public bool? Garden
         {
             get { return this.garden; }
-            set { this.garden = value ?? null; }
+            set { this.garden = value; }
         }
         bool? parking;
         public bool? Parking
         {
             get { return this.parking; }
-            set { this.parking = value ?? null; }
+            set { this.parking = value; }
         }
         string groundRent = string.Empty;
         public string GroundRent

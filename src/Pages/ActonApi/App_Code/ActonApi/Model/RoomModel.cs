@@ -87,8 +87,7 @@ namespace Teldalin.Web.Model
 
         public override int GetHashCode()
         {
-            int hash = PropID + (Name == null ? 0 : Name.GetHashCode());
-            return hash;
+            return PropID + (Name == null ? 0 : Name.GetHashCode());
         }
         #endregion
     }

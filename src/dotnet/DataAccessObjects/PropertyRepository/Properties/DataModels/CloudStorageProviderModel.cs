@@ -91,8 +91,7 @@ namespace Teldalin.Web.Model.DataModels
         /// </returns>
         public override int GetHashCode()
         {
-            int hash = ID;
-            return hash;
+            return ID;
         }
     }
 }

@@ -214,8 +214,7 @@ namespace Teldalin.Web.Model.DataModels
         /// </returns>
         public override int GetHashCode()
         {
-            int hash = PropId + Index;
-            return hash;
+            return PropId + Index;
         }
 
     }

@@ -58,8 +58,7 @@ namespace Teldalin.Web.Model.DataModels
 
         public override int GetHashCode()
         {
-            int hash = ID;
-            return hash;
+            return ID;
         }
     }
 }
