@@ -68,17 +68,17 @@ namespace Teldalin.Web.Model
             // If parameter is null return false.
             if (obj == null || GetType() != obj.GetType())
                 return false;
-            RoomModel ms = (RoomModel)obj;
+            RoomModel room = (RoomModel)obj;
 
             // Return true if the fields match:
-            if (this.PropID == ms.PropID
-                && this.Description == ms.Description
-                && this.Dimensions == ms.Dimensions
-                && this.FileRef == ms.FileRef // NB: values can be null here
-                && this.ImperialSize == ms.ImperialSize
-                && this.MetricSize == ms.MetricSize
-                && this.Name == ms.Name
-                && this.Type == ms.Type
+            if (this.PropID == room.PropID
+                && this.Description == room.Description
+                && this.Dimensions == room.Dimensions
+                && this.FileRef == room.FileRef // NB: values can be null here
+                && this.ImperialSize == room.ImperialSize
+                && this.MetricSize == room.MetricSize
+                && this.Name == room.Name
+                && this.Type == room.Type
                 )
                 return true;
             else

@@ -76,11 +76,11 @@ namespace Teldalin.Web.Model.DataModels
             {
                 return false;
             }
-            var compareMediaServerModel = (CloudStorageProviderModel)obj;
-            return ID == compareMediaServerModel.ID
-                   && ProviderName == compareMediaServerModel.ProviderName
-                   && LastUpdated == compareMediaServerModel.LastUpdated
-                   && OutOfService == compareMediaServerModel.OutOfService;
+            var compare = (CloudStorageProviderModel)obj;
+            return ID == compare.ID
+                   && ProviderName == compare.ProviderName
+                   && LastUpdated == compare.LastUpdated
+                   && OutOfService == compare.OutOfService;
         }
 
         /// <summary>
