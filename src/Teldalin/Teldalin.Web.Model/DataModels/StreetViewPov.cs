@@ -83,16 +83,7 @@ namespace Teldalin.Web.Model.DataModels
                 return true;
             }
             var roundVal1 = Math.Round((decimal) val1, places).ToString("F" + places);
-            if (roundVal1.IndexOf('.') > -1)
-            {
-                roundVal1 = roundVal1.Substring(0, roundVal1.IndexOf('.') + places + 1);
-            }
-
             var roundVal2 = Math.Round((decimal) val2, places).ToString("F" + places);
-            if (roundVal2.IndexOf('.') > -1)
-            {
-                roundVal2 = roundVal2.Substring(0, roundVal2.IndexOf('.') + places + 1);
-            }
 
             return roundVal1.Equals(roundVal2);
         }
